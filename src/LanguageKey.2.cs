@@ -3186,4 +3186,13 @@ public partial class LanguageKey
 		{ "LK_Mod_HideWithoutApply_Dialog_Title", 3173 },
 		{ "LK_Mod_HideWithoutApply_Dialog_Content", 3174 }
 	};
+
+	/// <summary>
+	/// The number of the key with this name, or Invalid when there is no such key.
+	/// </summary>
+	public static ushort GetFieldId(string name)
+	{
+		ushort id;
+		return LanguageKey._filedIdMap.TryGetValue(name, out id) ? id : LanguageKey.Invalid;
+	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Config.Common;
-using Config.ConfigCells.Character;
 
 
 namespace Config
