@@ -310,9 +310,7 @@ public partial class UI_Combat : UIBase
 		this._enemyPetSkeleton = this._enemySkeletonList[0].GetComponent<Refers>().CGet<SkeletonAnimation>("Pet");
 		this._enemyInfoChar = this.CGet<Refers>("EnemyInfoChar");
 		this._enemyInfoChar.CGet<MouseTipDisplayer>("BreathAndStance").enabled = true;
-		// The enemy side is bound to the same "SelfTeammateAffectingDefSkill" object as the self
-		// side.
-		this._enemyTeammateDefendSkill = this.CGet<Refers>("SelfTeammateAffectingDefSkill");
+		this._enemyTeammateDefendSkill = this.CGet<Refers>("EnemyTeammateAffectingDefSkill");
 		this._enemyInfoBottom = this.CGet<Refers>("EnemyInfoBottom");
 		this._enemyTeammateHolder = this._enemyInfoBottom.CGet<RectTransform>("TeammateHolder");
 		this._enemyWeaponHolder = this._enemyInfoBottom.CGet<RectTransform>("WeaponHolder");
@@ -420,6 +418,91 @@ public partial class UI_Combat : UIBase
 		}
 	}
 
+	private void ShowCharMenu(int charId)
+	{
+		UIManager.Instance.ShowUI(UIElement.CharacterMenu, charId);
+	}
+
+	// A teammate command can be removed while it is not yet in effect.
+	private bool CanRemoveTeammateCmd(Refers cmdRefers)
+	{
+		return !cmdRefers.CGet<GameObject>("Affecting").activeSelf;
+	}
+
+	// The tip of a heal (injury) or dispel (poison) button: about the teammate for a teammate
+	// command, else about the current self character.
+	private void UpdateHealInjuryPoisonBtnTips(MouseTipDisplayer tip, bool isInjury, int charId, bool isTeammateCmd)
+	{
+		tip.TitleKey = isInjury ? LanguageKey.LK_Combat_HealTiltle : LanguageKey.LK_Combat_DispelTitle;
+		tip.ContentKey = isInjury ? LanguageKey.LK_Combat_HealInfo : LanguageKey.LK_Combat_DispelInfo;
+		tip.CharId = isTeammateCmd ? charId : this._selfCurrCharId;
+		tip.enabled = true;
+	}
+
+	// The trick slots are spread evenly round the wheel; the drag's angle picks the slot turned to.
+	private void OnDragChangeTrick(float angle)
+	{
+		this._selfChangingTrick = true;
+		int slotCount = this._selfWeaponTrickHolder.childCount;
+		int index = (int)Math.Round(angle / (360f / slotCount)) % slotCount;
+		this._selfChangeTrickIndex = index < 0 ? index + slotCount : index;
+	}
+
+	private void OnDragChangeTrickEnd(float angle)
+	{
+		this._selfChangingTrick = false;
+	}
+
+	// Raised by the quit-game confirm with whether it is now open. The combat is paused while the
+	// confirm is open, and resumed on its close only when the confirm paused it.
+	private void OnConfirmQuitGameState(object argument)
+	{
+		bool isOpen = (bool)argument;
+		if (isOpen && !this._pauseToggle.isOn)
+		{
+			GameDataBridge.AddMethodCall<float>(Element.GameDataListenerId, 8, 39, 0f);
+			this._pausedByExitConfirm = true;
+		}
+		else if (!isOpen && this._pausedByExitConfirm)
+		{
+			GameDataBridge.AddMethodCall<float>(Element.GameDataListenerId, 8, 39, this._displayTimeScale);
+			this._pausedByExitConfirm = false;
+		}
+	}
+
+	// Each frame, moves the spine layer and the particle image along x toward centring the two
+	// fighters, by at most CameraAdjustMaxStep while the speed is limited.
+	private IEnumerator UpdateCameraPos()
+	{
+		while (true)
+		{
+			if (!this._lockCamera)
+			{
+				float currX = this._spineLayer.anchoredPosition.x;
+				float targetX = -(this._selfDisplayPos + this._enemyDisplayPos) / 2f;
+				float newX = targetX;
+				if (this._limitCameraAdjustSpeed)
+				{
+					newX = currX + Math.Clamp(targetX - currX, -CameraAdjustMaxStep, CameraAdjustMaxStep);
+				}
+				this._spineLayer.anchoredPosition = new Vector2(newX, this._spineLayer.anchoredPosition.y);
+				this._particleRenderRect.anchoredPosition = new Vector2(newX, this._particleRenderRect.anchoredPosition.y);
+			}
+			yield return null;
+		}
+	}
+
+	// The skeleton of a character of either team, by its place in the team.
+	private SkeletonAnimation GetSkeleton(int charId)
+	{
+		int index = Array.IndexOf<int>(this._selfTeam, charId);
+		if (index >= 0)
+		{
+			return this._selfSkeletonList[index];
+		}
+		return this._enemySkeletonList[Array.IndexOf<int>(this._enemyTeam, charId)];
+	}
+
 	private bool IsAllyMainChar
 	{
 		get
@@ -467,6 +550,8 @@ public partial class UI_Combat : UIBase
 	private const string TrickPrefabKey = "ui_Combat_TrickPrefab";
 
 	private const float ShowAttackTipsTime = 8f;
+
+	private const float CameraAdjustMaxStep = 10f;
 
 	private const int TrickQueueStartPos = 215;
 
@@ -781,4 +866,19 @@ public partial class UI_Combat : UIBase
 	private Thread _readSkeletonDataThread;
 
 	private IEnumerator _applySkeletonDataCoroutine;
+
+	public static Dictionary<short, sbyte> CharId2BossId = new Dictionary<short, sbyte>();
+
+	private List<string> _commonParticleNameList = new List<string>();
+
+	private Dictionary<string, AudioClip> _commonSoundDict = new Dictionary<string, AudioClip>();
+
+	// The main character, then the three teammates; the combat data fills them.
+	private int[] _selfTeam = new int[4];
+
+	private int[] _enemyTeam = new int[4];
+
+	private CharacterAvatar[] _selfTeammateCharAvatarList = new CharacterAvatar[3];
+
+	private CharacterAvatar[] _enemyTeammateCharAvatarList = new CharacterAvatar[3];
 }
