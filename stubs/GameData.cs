@@ -37,7 +37,8 @@ namespace GameData.GameDataBridge
 		public override string ToString()
 		{
 			string subId1s = this.SubId1s == null ? "all" : string.Join("/", this.SubId1s);
-			return this.DomainId + "." + this.DataId + " [" + this.SubId0 + "; " + subId1s + "]";
+			string subId0 = this.SubId0 == ulong.MaxValue ? "all" : this.SubId0.ToString();
+			return this.DomainId + "." + this.DataId + " [" + subId0 + "; " + subId1s + "]";
 		}
 	}
 
