@@ -120,7 +120,7 @@ public class CombatScene
 
 	public T GetField<T>(string name)
 	{
-		return (T)typeof(UI_Combat).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(this.Combat);
+		return (T)typeof(UI_Combat).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.Combat);
 	}
 
 	public void SetField(string name, object value)

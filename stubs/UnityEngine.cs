@@ -17,11 +17,7 @@ namespace UnityEngine
 		// under parent; each component is copied member-wise and points at the copy.
 		public static T Instantiate<T>(T original, Transform parent) where T : Object
 		{
-			GameObject source = original as GameObject;
-			if (source == null)
-			{
-				throw new NotSupportedException("Instantiate copies GameObjects only.");
-			}
+			GameObject source = (GameObject)(Object)original;
 			GameObject copy = new GameObject(source.name, false);
 			foreach (Component component in source.Components)
 			{
