@@ -114,7 +114,11 @@ public class CombatScreenTests : IDisposable
 		Assert.Same(texture, this._scene.ParticleRenderTexture.texture);
 		Assert.True(this._scene.ParticleRenderTexture.gameObject.activeSelf);
 		Assert.Equal(FontStyles.Bold, this._scene.EnemyInfoTop.CGet<RectTransform>("NeiliAllocationHolder").GetChild(3).GetComponent<Refers>().CGet<TextMeshProUGUI>("CurrValue").fontStyle);
-		// Each side's defend skill is its own object.
+	}
+
+	[Fact]
+	public void EachSideShowsItsTeammatesDefendSkillInItsOwnObject()
+	{
 		Assert.Same(this._scene.Combat.CGet<Refers>("EnemyTeammateAffectingDefSkill"), this._scene.GetField<Refers>("_enemyTeammateDefendSkill"));
 		Assert.Same(this._scene.Combat.CGet<Refers>("SelfTeammateAffectingDefSkill"), this._scene.GetField<Refers>("_selfTeammateDefendSkill"));
 	}
