@@ -8,7 +8,7 @@ public partial class LanguageKey
 	/// the list. Inserting or renumbering in the middle shifts every later id, so anything holding
 	/// an old id would then get the wrong text.
 	/// </summary>
-	private static readonly Dictionary<string, ushort> _filedIdMap = new Dictionary<string, ushort>
+	private static readonly Dictionary<string, ushort> _fieldIdMap = new Dictionary<string, ushort>
 	{
 		{ "LK_UI_Exit_Confirm", 0 },
 		{ "LK_GameName", 1 },
@@ -3193,6 +3193,6 @@ public partial class LanguageKey
 	public static ushort GetFieldId(string name)
 	{
 		ushort id;
-		return LanguageKey._filedIdMap.TryGetValue(name, out id) ? id : LanguageKey.Invalid;
+		return LanguageKey._fieldIdMap.TryGetValue(name, out id) ? id : LanguageKey.Invalid;
 	}
 }
