@@ -114,12 +114,12 @@ public partial class UI_Combat : UIBase
 	{
 		// Pool source objects are registered in Awake, before any tips, marks or tricks are
 		// spawned by key from the pool.
-		PoolManager.SetSrcObject("ui_Combat_AssistSkillPrefab", this.CGet<GameObject>("AssistSkillPrefab"));
-		PoolManager.SetSrcObject("ui_Combat_DefeatMarkPrefab", this.CGet<GameObject>("DefeatMarkPrefab"));
-		PoolManager.SetSrcObject("ui_Combat_TextTipsPrefab", this.CGet<GameObject>("TextTipsPrefab"));
-		PoolManager.SetSrcObject("ui_Combat_IconTipsPrefab", this.CGet<GameObject>("IconTipsPrefab"));
-		PoolManager.SetSrcObject("ui_Combat_EffectTipsPrefab", this.CGet<GameObject>("EffectTipsPrefab"));
-		PoolManager.SetSrcObject("ui_Combat_TrickPrefab", this.CGet<GameObject>("TrickPrefab"));
+		PoolManager.SetSrcObject(UI_Combat.AssistSkillPrefabKey, this.CGet<GameObject>("AssistSkillPrefab"));
+		PoolManager.SetSrcObject(UI_Combat.DefeatMarkPrefabKey, this.CGet<GameObject>("DefeatMarkPrefab"));
+		PoolManager.SetSrcObject(UI_Combat.TextTipsPrefabKey, this.CGet<GameObject>("TextTipsPrefab"));
+		PoolManager.SetSrcObject(UI_Combat.IconTipsPrefabKey, this.CGet<GameObject>("IconTipsPrefab"));
+		PoolManager.SetSrcObject(UI_Combat.EffectTipsPrefabKey, this.CGet<GameObject>("EffectTipsPrefab"));
+		PoolManager.SetSrcObject(UI_Combat.TrickPrefabKey, this.CGet<GameObject>("TrickPrefab"));
 		this._selfInfoTop = this.CGet<Refers>("SelfInfoTop");
 		this._selfAvatar = this._selfInfoTop.CGet<Avatar>("Avatar");
 		this._selfCharAvatar = new CharacterAvatar(this._selfAvatar, true);
@@ -537,13 +537,13 @@ public partial class UI_Combat : UIBase
 		}
 	}
 
-	private const string AssistSkillPrefab = "ui_Combat_AssistSkillPrefab";
+	private const string AssistSkillPrefabKey = "ui_Combat_AssistSkillPrefab";
 
 	private const string DefeatMarkPrefabKey = "ui_Combat_DefeatMarkPrefab";
 
 	private const string TextTipsPrefabKey = "ui_Combat_TextTipsPrefab";
 
-	private const string IconTipsPrefab = "ui_Combat_IconTipsPrefab";
+	private const string IconTipsPrefabKey = "ui_Combat_IconTipsPrefab";
 
 	private const string EffectTipsPrefabKey = "ui_Combat_EffectTipsPrefab";
 
