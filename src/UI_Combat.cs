@@ -53,14 +53,14 @@ public partial class UI_Combat : UIBase
 		{
 			// The sbyte counter assumes the boss config holds fewer than 128 entries; with more it
 			// would wrap negative and the loop would not end.
-			for (sbyte b = 0; b < Boss.Instance.Count; b += 1)
+			for (sbyte bossId = 0; bossId < Boss.Instance.Count; bossId++)
 			{
-				short[] characterIdList = Boss.Instance[b].CharacterIdList;
+				short[] characterIdList = Boss.Instance[bossId].CharacterIdList;
 				for (int i = 0; i < characterIdList.Length; i++)
 				{
 					// If a character appears in several bosses, the assignment overwrites and the
 					// last boss in config order wins.
-					UI_Combat.CharId2BossId[characterIdList[i]] = b;
+					UI_Combat.CharId2BossId[characterIdList[i]] = bossId;
 				}
 			}
 		}
@@ -68,19 +68,19 @@ public partial class UI_Combat : UIBase
 		{
 			GameObject[] prefabs = bundle.LoadAllAssets<GameObject>();
 			AudioClip[] clips = bundle.LoadAllAssets<AudioClip>();
-			RectTransform rectTransform = this.CGet<RectTransform>("ParticlePrefabHolder");
+			RectTransform particlePrefabHolder = this.CGet<RectTransform>("ParticlePrefabHolder");
 			this._commonAni = bundle.LoadAsset<SkeletonDataAsset>("skeleton_SkeletonData_CombatBase.asset");
 			// Reading the skeleton data here, before the bundle is unloaded below, makes the data
 			// available to the skeletons initialised afterwards.
 			this._commonAni.GetSkeletonData(false);
-			foreach (GameObject gameObject in prefabs)
+			foreach (GameObject prefab in prefabs)
 			{
 				// Each prefab is instantiated under ParticlePrefabHolder and registered as the
 				// pool source by its asset name; particle names are kept so they can be requested
 				// by name later.
-				GameObject instance = global::UnityEngine.Object.Instantiate<GameObject>(gameObject, rectTransform);
-				this._commonParticleNameList.Add(gameObject.name);
-				PoolManager.SetSrcObject(gameObject.name, instance);
+				GameObject instance = global::UnityEngine.Object.Instantiate<GameObject>(prefab, particlePrefabHolder);
+				this._commonParticleNameList.Add(prefab.name);
+				PoolManager.SetSrcObject(prefab.name, instance);
 			}
 			foreach (AudioClip audioClip in clips)
 			{
@@ -95,15 +95,15 @@ public partial class UI_Combat : UIBase
 			List<SkeletonAnimation> enemySkeletons = this.CGetList<SkeletonAnimation>("EnemySkeleton");
 			// Both sides' skeletons share the one common skeleton data asset; Initialize(true,
 			// ...) forces a rebuild so a previously assigned asset is dropped.
-			for (int k = 0; k < selfSkeletons.Count; k++)
+			for (int i = 0; i < selfSkeletons.Count; i++)
 			{
-				SkeletonAnimation skeletonAnimation = selfSkeletons[k];
+				SkeletonAnimation skeletonAnimation = selfSkeletons[i];
 				skeletonAnimation.skeletonDataAsset = this._commonAni;
 				skeletonAnimation.Initialize(true, false);
 			}
-			for (int l = 0; l < enemySkeletons.Count; l++)
+			for (int i = 0; i < enemySkeletons.Count; i++)
 			{
-				SkeletonAnimation enemySkeletonAnimation = enemySkeletons[l];
+				SkeletonAnimation enemySkeletonAnimation = enemySkeletons[i];
 				enemySkeletonAnimation.skeletonDataAsset = this._commonAni;
 				enemySkeletonAnimation.Initialize(true, false);
 			}
@@ -140,12 +140,12 @@ public partial class UI_Combat : UIBase
 		{
 			this._selfAvatar.GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -223f);
 		});
-		RectTransform rectTransform = this._selfInfoTop.CGet<RectTransform>("NeiliAllocationHolder");
+		RectTransform neiliAllocationHolder = this._selfInfoTop.CGet<RectTransform>("NeiliAllocationHolder");
 		// Each neili allocation holder is expected to have at least four children; only their
 		// current-value text is made bold.
 		for (int i = 0; i < 4; i++)
 		{
-			rectTransform.GetChild(i).GetComponent<Refers>().CGet<TextMeshProUGUI>("CurrValue").fontStyle = FontStyles.Bold;
+			neiliAllocationHolder.GetChild(i).GetComponent<Refers>().CGet<TextMeshProUGUI>("CurrValue").fontStyle = FontStyles.Bold;
 		}
 		this._selfSkeletonList = this.CGetList<SkeletonAnimation>("SelfSkeleton");
 		// The pet skeleton is taken from the first skeleton in the list, so the SelfSkeleton list
@@ -159,21 +159,21 @@ public partial class UI_Combat : UIBase
 		this._selfWeaponHolder = this._selfInfoBottom.CGet<RectTransform>("WeaponHolder");
 		this._selfWeaponTrickHolder = this._selfInfoBottom.CGet<RectTransform>("WeaponTrickHolder");
 		this._selfOtherActionHolder = this._selfInfoBottom.CGet<RectTransform>("OtherActionHolder");
-		for (int j = 0; j < this._selfTeammateHolder.childCount; j++)
+		for (int i = 0; i < this._selfTeammateHolder.childCount; i++)
 		{
 			// Teammate slots are offset by one because _selfTeam[0] is the main character (see
-			// IsAllyMainChar); child j of the holder shows _selfTeam[j + 1].
-			int index = j + 1;
-			Refers refers = this._selfTeammateHolder.GetChild(j).GetComponent<Refers>();
+			// IsAllyMainChar); child i of the holder shows _selfTeam[i + 1].
+			int index = i + 1;
+			Refers refers = this._selfTeammateHolder.GetChild(i).GetComponent<Refers>();
 			RectTransform commandHolder = refers.CGet<RectTransform>("CommandHolder");
-			this._selfTeammateCharAvatarList[j] = new CharacterAvatar(refers.CGet<Avatar>("Avatar"), true);
+			this._selfTeammateCharAvatarList[i] = new CharacterAvatar(refers.CGet<Avatar>("Avatar"), true);
 			refers.CGet<CButton>("Button").ClearAndAddListener(delegate
 			{
 				this.ShowCharMenu(this._selfTeam[index]);
 			});
-			for (int k = 0; k < commandHolder.childCount; k++)
+			for (int j = 0; j < commandHolder.childCount; j++)
 			{
-				Refers cmdRefers = commandHolder.GetChild(k).GetComponent<Refers>();
+				Refers cmdRefers = commandHolder.GetChild(j).GetComponent<Refers>();
 				PointerTrigger cmdPointerTrigger = cmdRefers.CGet<CButton>("Button").GetComponent<PointerTrigger>();
 				PointerTrigger removePointerTrigger = cmdRefers.CGet<CButton>("RemoveCommand").GetComponent<PointerTrigger>();
 				MouseTipDisplayer tipDisplayer = cmdPointerTrigger.GetComponent<MouseTipDisplayer>();
@@ -228,12 +228,12 @@ public partial class UI_Combat : UIBase
 				sequence.Play<Sequence>();
 			}
 		}
-		for (int l = 0; l < this._selfWeaponHolder.childCount; l++)
+		for (int i = 0; i < this._selfWeaponHolder.childCount; i++)
 		{
 			// The index is copied into a local so each closure captures its own slot; capturing
 			// the loop variable would leave every button sending the final value.
-			int index = l;
-			Refers weaponRefers = this._selfWeaponHolder.GetChild(l).GetComponent<Refers>();
+			int index = i;
+			Refers weaponRefers = this._selfWeaponHolder.GetChild(i).GetComponent<Refers>();
 			PointerTrigger weaponPointerTrigger = weaponRefers.GetComponent<PointerTrigger>();
 			CImage highLightImg = weaponRefers.CGet<CImage>("HighLight");
 			weaponPointerTrigger.EnterEvent.AddListener(delegate
@@ -254,10 +254,10 @@ public partial class UI_Combat : UIBase
 				GameDataBridge.AddMethodCall<int>(Element.GameDataListenerId, 8, 30, index);
 			});
 		}
-		for (int m = 0; m < this._selfOtherActionHolder.childCount; m++)
+		for (int i = 0; i < this._selfOtherActionHolder.childCount; i++)
 		{
-			int type = m;
-			Refers actionRefers = this._selfOtherActionHolder.GetChild(m).GetComponent<Refers>();
+			int type = i;
+			Refers actionRefers = this._selfOtherActionHolder.GetChild(i).GetComponent<Refers>();
 			PointerTrigger actionPointerTrigger = actionRefers.GetComponent<PointerTrigger>();
 			MouseTipDisplayer tipDisplayer = actionRefers.GetComponent<MouseTipDisplayer>();
 			// The first two other actions build their tips on hover, so their displayers start
@@ -301,10 +301,10 @@ public partial class UI_Combat : UIBase
 		{
 			this._enemyAvatar.GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -223f);
 		});
-		rectTransform = this._enemyInfoTop.CGet<RectTransform>("NeiliAllocationHolder");
-		for (int n = 0; n < 4; n++)
+		neiliAllocationHolder = this._enemyInfoTop.CGet<RectTransform>("NeiliAllocationHolder");
+		for (int i = 0; i < 4; i++)
 		{
-			rectTransform.GetChild(n).GetComponent<Refers>().CGet<TextMeshProUGUI>("CurrValue").fontStyle = FontStyles.Bold;
+			neiliAllocationHolder.GetChild(i).GetComponent<Refers>().CGet<TextMeshProUGUI>("CurrValue").fontStyle = FontStyles.Bold;
 		}
 		this._enemySkeletonList = this.CGetList<SkeletonAnimation>("EnemySkeleton");
 		this._enemyPetSkeleton = this._enemySkeletonList[0].GetComponent<Refers>().CGet<SkeletonAnimation>("Pet");
@@ -316,13 +316,13 @@ public partial class UI_Combat : UIBase
 		this._enemyWeaponHolder = this._enemyInfoBottom.CGet<RectTransform>("WeaponHolder");
 		this._enemyWeaponTrickHolder = this._enemyInfoBottom.CGet<RectTransform>("WeaponTrickHolder");
 		this._enemyOtherActionHolder = this._enemyInfoBottom.CGet<RectTransform>("OtherActionHolder");
-		for (int o = 0; o < this._enemyTeammateHolder.childCount; o++)
+		for (int i = 0; i < this._enemyTeammateHolder.childCount; i++)
 		{
-			// As on the self side, enemy teammate child o maps to _enemyTeam[o + 1], since index 0
+			// As on the self side, enemy teammate child i maps to _enemyTeam[i + 1], since index 0
 			// is the enemy main character.
-			int index = o + 1;
-			Refers barRefers = this._enemyTeammateHolder.GetChild(o).GetComponent<Refers>();
-			this._enemyTeammateCharAvatarList[o] = new CharacterAvatar(barRefers.CGet<Avatar>("Avatar"), true);
+			int index = i + 1;
+			Refers barRefers = this._enemyTeammateHolder.GetChild(i).GetComponent<Refers>();
+			this._enemyTeammateCharAvatarList[i] = new CharacterAvatar(barRefers.CGet<Avatar>("Avatar"), true);
 			barRefers.CGet<CButton>("Button").ClearAndAddListener(delegate
 			{
 				this.ShowCharMenu(this._enemyTeam[index]);
@@ -336,11 +336,11 @@ public partial class UI_Combat : UIBase
 		};
 		// Weapon slots 3, 4 and 5 on both sides always show the config weapons with ids 0, 1 and
 		// 2, so the holders must have at least six children.
-		for (int p = 3; p < 6; p++)
+		for (int i = 3; i < 6; i++)
 		{
-			WeaponItem weaponItem = Weapon.Instance[defaultWeaponIds[p - 3]];
-			Refers selfWeaponRefers = this._selfWeaponHolder.GetChild(p).GetComponent<Refers>();
-			Refers enemyWeaponRefers = this._enemyWeaponHolder.GetChild(p).GetComponent<Refers>();
+			WeaponItem weaponItem = Weapon.Instance[defaultWeaponIds[i - 3]];
+			Refers selfWeaponRefers = this._selfWeaponHolder.GetChild(i).GetComponent<Refers>();
+			Refers enemyWeaponRefers = this._enemyWeaponHolder.GetChild(i).GetComponent<Refers>();
 			selfWeaponRefers.CGet<CImage>("Icon").SetSprite(weaponItem.Icon, false, null);
 			selfWeaponRefers.CGet<TextMeshProUGUI>("Name").text = weaponItem.Name;
 			enemyWeaponRefers.CGet<CImage>("Icon").SetSprite(weaponItem.Icon, false, null);
